@@ -5,10 +5,10 @@ namespace Dissonance.Networking
         /// <summary>
         /// All four counters are null until Reset has run once.
         /// </summary>
-        public static Dissonance.Networking.TrafficCounter GameSentTraffic { get; private set; }
-        public static Dissonance.Networking.TrafficCounter GameReceivedTraffic { get; private set; }
-        public static Dissonance.Networking.TrafficCounter VoipSentTraffic { get; private set; }
-        public static Dissonance.Networking.TrafficCounter VoipReceivedTraffic { get; private set; }
+        public static TrafficCounter GameSentTraffic { get; private set; }
+        public static TrafficCounter GameReceivedTraffic { get; private set; }
+        public static TrafficCounter VoipSentTraffic { get; private set; }
+        public static TrafficCounter VoipReceivedTraffic { get; private set; }
 
         /// <summary>
         /// Replaces all four counters with new instances rather than clearing them, so any
@@ -16,10 +16,10 @@ namespace Dissonance.Networking
         /// </summary>
         public static void Reset()
         {
-            GameSentTraffic = new Dissonance.Networking.TrafficCounter();
-            GameReceivedTraffic = new Dissonance.Networking.TrafficCounter();
-            VoipSentTraffic = new Dissonance.Networking.TrafficCounter();
-            VoipReceivedTraffic = new Dissonance.Networking.TrafficCounter();
+            GameSentTraffic = new TrafficCounter();
+            GameReceivedTraffic = new TrafficCounter();
+            VoipSentTraffic = new TrafficCounter();
+            VoipReceivedTraffic = new TrafficCounter();
         }
     }
 
